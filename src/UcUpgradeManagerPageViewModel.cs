@@ -24,9 +24,9 @@ namespace UwpToolUpgrader.UI.UpgradeManager
         /// class constructor
         /// </summary>
         /// <param name="uc">The Step user control</param>
-        /// <param name="keStep">The key that identifies the step</param>
+        /// <param name="keyStep">The key that identifies the step</param>
         /// <param name="keyName">The key that defines the step's localized name</param>
-        public UcUpgradeManagerPageViewModel(UserControl uc, int keStep, Localization.Keys.BaseKey keyName)
+        public UcUpgradeManagerPageViewModel(UserControl uc, int keyStep, Localization.Keys.BaseKey keyName)
         {
             PageUserControl = uc;
             // The name is localized once; a later culture change does not update it.
@@ -38,7 +38,7 @@ namespace UwpToolUpgrader.UI.UpgradeManager
             VisibilityPanelPage = Visibility.Collapsed;
 
             // KeyStep is get-only, so the step key is fixed at construction.
-            KeyStep = keStep;
+            KeyStep = keyStep;
         }
 
         public UserControl PageUserControl
